@@ -1,0 +1,72 @@
+using UnityEngine;
+using UnityEngine.UI;
+using TMPro;
+using System;
+/// <summary>
+/// Full-screen clock that slides its panel down and back to spread burn-in; phases cycle idle,
+/// slide down, slide back.
+/// </summary>
+public class main : MonoBehaviour
+{
+    public Text debug;
+    public TextMeshProUGUI hour;
+    public RectTransform RC;
+    int thetime;
+    Vector2 omin;
+    Vector2 omax;
+    private void Start()
+    {
+        // Starting offsets are saved so every move is applied relative to them rather than
+        // accumulating on the rect.
+        omax = new Vector2(RC.offsetMax.x, RC.offsetMax.y);
+        omin = new Vector2(RC.offsetMin.x, RC.offsetMin.y);
+        thetime = Environment.TickCount;
+        Screen.SetResolution(2160, 3840, true);
+        Screen.sleepTimeout = SleepTimeout.NeverSleep;
+    }
+    private void Update()
+    {
+        hour.text = $"{DateTime.Now.Hour}:{DateTime.Now.Minute.ToString("D2")}:{DateTime.Now.Second.ToString("D2")}";
+    }
+    float vpos = 0f;
+
+    int phase = 0;
+    private void FixedUpdate()
+    {
+        switch (phase)
+        {
+            case 0:
+                // Environment.TickCount differences stay correct across its wraparound because the
+                // subtraction is done in int.
+                if (Environment.TickCount - thetime > 5000)
+                {
+                    thetime = Environment.TickCount;
+                    phase = 1;
+                }
+                break;
+            case 1:
+                // Step is per fixed tick, so distance depends on the fixed timestep.
+                vpos += 100f;
+                RC.offsetMin = new Vector2(omin.x, omin.y-vpos);
+                RC.offsetMax = new Vector2(omax.x, omax.y-vpos);
+                if (Environment.TickCount - thetime > 5000)
+                {
+                    thetime = Environment.TickCount;
+                    phase = 2;
+                }
+                break;
+            case 2:
+                vpos -= 100f;
+                RC.offsetMin = new Vector2(omin.x, omin.y-vpos);
+                RC.offsetMax = new Vector2(omax.x, omax.y-vpos);
+                // The return uses the same step size as the slide down, so vpos lands back on
+                // zero.
+                if (vpos <= 0f)
+                {
+                    thetime = Environment.TickCount;
+                    phase = 0;
+                }
+                break;
+        }
+    }
+}
