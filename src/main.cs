@@ -26,7 +26,8 @@ public class main : MonoBehaviour
     }
     private void Update()
     {
-        hour.text = $"{DateTime.Now.Hour}:{DateTime.Now.Minute.ToString("D2")}:{DateTime.Now.Second.ToString("D2")}";
+        DateTime now = DateTime.Now;
+        hour.text = $"{now.Hour}:{now.Minute.ToString("D2")}:{now.Second.ToString("D2")}";
     }
     float vpos = 0f;
 
