@@ -18,8 +18,8 @@ public class main : MonoBehaviour
     {
         // Starting offsets are saved so every move is applied relative to them rather than
         // accumulating on the rect.
-        omax = new Vector2(RC.offsetMax.x, RC.offsetMax.y);
-        omin = new Vector2(RC.offsetMin.x, RC.offsetMin.y);
+        omax = RC.offsetMax;
+        omin = RC.offsetMin;
         thetime = Environment.TickCount;
         Screen.SetResolution(2160, 3840, true);
         Screen.sleepTimeout = SleepTimeout.NeverSleep;
