@@ -11,7 +11,7 @@ public class main : MonoBehaviour
     public Text debug;
     public TextMeshProUGUI hour;
     public RectTransform RC;
-    int thetime;
+    int phaseStart;
     Vector2 omin;
     Vector2 omax;
     private void Start()
@@ -20,7 +20,7 @@ public class main : MonoBehaviour
         // accumulating on the rect.
         omax = RC.offsetMax;
         omin = RC.offsetMin;
-        thetime = Environment.TickCount;
+        phaseStart = Environment.TickCount;
         Screen.SetResolution(2160, 3840, true);
         Screen.sleepTimeout = SleepTimeout.NeverSleep;
     }
@@ -39,9 +39,9 @@ public class main : MonoBehaviour
             case 0:
                 // Environment.TickCount differences stay correct across its wraparound because the
                 // subtraction is done in int.
-                if (Environment.TickCount - thetime > 5000)
+                if (Environment.TickCount - phaseStart > 5000)
                 {
-                    thetime = Environment.TickCount;
+                    phaseStart = Environment.TickCount;
                     phase = 1;
                 }
                 break;
@@ -50,9 +50,9 @@ public class main : MonoBehaviour
                 vpos += 100f;
                 RC.offsetMin = new Vector2(omin.x, omin.y-vpos);
                 RC.offsetMax = new Vector2(omax.x, omax.y-vpos);
-                if (Environment.TickCount - thetime > 5000)
+                if (Environment.TickCount - phaseStart > 5000)
                 {
-                    thetime = Environment.TickCount;
+                    phaseStart = Environment.TickCount;
                     phase = 2;
                 }
                 break;
@@ -64,7 +64,7 @@ public class main : MonoBehaviour
                 // zero.
                 if (vpos <= 0f)
                 {
-                    thetime = Environment.TickCount;
+                    phaseStart = Environment.TickCount;
                     phase = 0;
                 }
                 break;
